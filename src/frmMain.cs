@@ -641,8 +641,8 @@ namespace QR.Print
             if (e.KeyChar == 13)
             {
                 updateTXT(0);
-                barMPN.SelectAll();
-                barMPN.Focus();
+                barQTY.SelectAll();
+                barQTY.Focus();
             }
 
         }
