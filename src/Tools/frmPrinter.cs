@@ -27,7 +27,6 @@ namespace QR.Print.Tools
             Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             config.AppSettings.Settings["printname"].Value = cboPrinter.Text;
             config.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
             Program.printname = cboPrinter.Text;
             DialogResult = DialogResult.OK;
         }
