@@ -21,6 +21,27 @@ namespace QR.Print
             dgvRPT.DataSource = ds.Tables[0];
         }
 
+        /// <summary>
+        /// Adds an empty row to the list and puts the cursor in its file name, so typing fills it.
+        /// </summary>
+        private void cmdAdd_Click(object sender, EventArgs e)
+        {
+            ds.Tables[0].Rows.Add();
+            dgvRPT.Focus();
+            dgvRPT.CurrentCell = dgvRPT.Rows[dgvRPT.Rows.Count - 1].Cells["Filename"];
+        }
+
+        /// <summary>
+        /// Deletes the current row from the list itself; the grid drops it with it.
+        /// </summary>
+        private void cmdDelete_Click(object sender, EventArgs e)
+        {
+            if (dgvRPT.CurrentRow != null)
+            {
+                ((DataRowView)dgvRPT.CurrentRow.DataBoundItem).Row.Delete();
+            }
+        }
+
         private void cmdSave_Click(object sender, EventArgs e)
         {
             dgvRPT.EndEdit();

@@ -21,15 +21,36 @@ namespace QR.Print.Tests
             return ds.Tables[0];
         }
 
+        private static string[] Shown(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
+        }
+
+        private static string[] Saved()
+        {
+            return Listed().Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+        }
+
         [Fact]
         public void A_saved_row_is_listed_and_a_designed_layout_is_what_the_next_print_binds()
         {
             frmMain main = OpenMain();
             frmRPTModify frm = Opened<frmRPTModify>(main, "修改打印报表ToolStripMenuItem");
             DataGridView grid = Field<DataGridView>(frm, "dgvRPT");
-            ((DataTable)grid.DataSource).Rows.Add("TST.xml", "800", "400");
+            // 新增 puts the cursor in the file name of a new last row, which is filled as typed.
+            Click(frm, "cmdAdd");
+            Assert.Equal(new[] { grid.Rows.Count - 1, 0 }, new[] { grid.CurrentCell.RowIndex, grid.CurrentCell.ColumnIndex });
+            grid.CurrentRow.Cells["Filename"].Value = "TST.xml";
+            grid.CurrentRow.Cells["W"].Value = "800";
+            grid.CurrentRow.Cells["H"].Value = "400";
             Click(frm, "cmdSave");
-            Assert.Equal("400", Listed().Select("Filename='TST.xml'").Single()["H"]);
+            Assert.Equal(Shown(grid), Saved());
+            Assert.Contains("TST.xml|800|400", Saved());
+            // 删除 takes the current row out of the list that 保存 writes.
+            Click(frm, "cmdDelete");
+            Click(frm, "cmdSave");
+            Assert.Equal(Shown(grid), Saved());
+            Assert.DoesNotContain("TST.xml|800|400", Saved());
 
             // The default report's row is the first; its layout is edited in the designer.
             grid.CurrentCell = grid.Rows[0].Cells[0];
