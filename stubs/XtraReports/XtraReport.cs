@@ -140,7 +140,8 @@ namespace DevExpress.XtraReports.UI
 
         /// <summary>
         /// Opens, without waiting, a window that lists for each row of the DataSource the value
-        /// that each bound control shows.
+        /// that each bound control shows, on one line with each line break shown as " ↵ ", in
+        /// columns as wide as their headers and values.
         /// </summary>
         public void ShowPreview()
         {
@@ -148,13 +149,14 @@ namespace DevExpress.XtraReports.UI
             ListView list = new ListView { Name = "rows", Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true };
             foreach (var pair in bound)
             {
-                list.Columns.Add(pair.Key.Name, 120);
+                list.Columns.Add(pair.Key.Name);
             }
             foreach (DataRow row in ((DataTable)DataSource).Rows)
             {
-                string[] values = bound.Select(p => row[p.Value.DataMember].ToString()).ToArray();
+                string[] values = bound.Select(p => string.Join(" ↵ ", row[p.Value.DataMember].ToString().Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.None))).ToArray();
                 list.Items.Add(new ListViewItem(values));
             }
+            list.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
             Form form = new Form
             {
                 Text = "Preview (stand-in, prints nothing): page " + PageSize.Width + " x " + PageSize.Height + " " + ReportUnit + ", printer " + PrinterName,
