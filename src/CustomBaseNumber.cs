@@ -20,7 +20,7 @@ namespace QR.Print
             get
             {
                 string s = "";
-                int v = DecBase;
+                long v = DecBase;
                 int mod = 0;
 
                 // The loop below emits nothing for zero.
@@ -28,7 +28,7 @@ namespace QR.Print
 
                 while (v > 0)
                 {
-                    mod = v % _chars.Length;
+                    mod = (int)(v % _chars.Length);
                     // Digits come out least significant first, so each is prepended.
                     s = _chars[mod] + s;
                     v = v / _chars.Length;
@@ -38,7 +38,7 @@ namespace QR.Print
             }
             set
             {
-                int ret = 0;
+                long ret = 0;
                 Func<char, int> getNum = delegate(char x)
                 {
                     for (int i = 0; i < _chars.Length; i++)
@@ -52,13 +52,13 @@ namespace QR.Print
 
                 for (int i = 0; i < value.Length; i++)
                 {
-                    ret += Convert.ToInt32(Math.Pow(_chars.Length, value.Length - i - 1) * getNum(value[i]));
+                    ret += Convert.ToInt64(Math.Pow(_chars.Length, value.Length - i - 1) * getNum(value[i]));
                 }
 
                 DecBase = ret;
             }
         }
 
-        public int DecBase { get; set; }
+        public long DecBase { get; set; }
     }
 }

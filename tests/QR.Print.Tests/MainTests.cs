@@ -122,6 +122,7 @@ namespace QR.Print.Tests
         [Theory]
         [InlineData("10进制", "999", "1000")]
         [InlineData("16进制", "00FF", "0100")]
+        [InlineData("16进制", "FFFFFFFF", "100000000")]
         [InlineData("32进制", "0V", "10")]
         [InlineData("34进制", "0Z", "10")]
         [InlineData("其他", "0009", "0010")]
