@@ -232,13 +232,20 @@ namespace QR.Print
                         CmdText.AppendLine(updateSQL);
                         try
                         {
-                            db.exeSQL(insertSQL);
+                            // A serial already in tb_psn, as Enter in the PSN box reserves it, is
+                            // not inserted again.
+                            if (db.GetTable(" select * from tb_psn where PSN=@p0 ", PSN_1.Text).Rows.Count == 0)
+                            {
+                                db.exeSQL(insertSQL);
+                            }
                         }
                         catch (Exception ex)
                         {
                             MessageBox.Show("流水号错误或者重复:" + ex.Message.ToString());
                             return;
                         }
+
+                        END_SN = barPSN.Text = PSN_1.Text.Substring(0, PSN_1.Text.Length - Program.snLen) + COMM.getNextNumber(Program.snAddType, PSN_1.Text.Substring(PSN_1.Text.Length - Program.snLen));
                     }
 
 

@@ -6,8 +6,9 @@ GRANT ALL PRIVILEGES ON qrprint.* TO 'qrprint'@'localhost';
 
 USE qrprint;
 
--- Serials: a scan reserves one with STATUS '0', the print inserts it again and marks it '1'.
--- PSN is not unique, on purpose.
+-- Serials: a scan reserves one with STATUS '0'; the print inserts the serials it issues (the
+-- scanned one only if it is not there yet) and marks them '1'. PSN is not unique, on purpose:
+-- a serial scanned again is reserved again.
 CREATE TABLE IF NOT EXISTS tb_psn (
   PSN varchar(100) NOT NULL,
   STATUS varchar(2) NOT NULL,

@@ -91,6 +91,19 @@ namespace QR.Print.Tests
         }
 
         [Fact]
+        public void Print_of_one_scanned_serial_holds_it_once_and_records_the_next_one()
+        {
+            frmMain main = OpenMain();
+            Scan(Box(main, "barPSN"), "TST0000020");
+            Print(main, "TST0000020", 1, 1);
+
+            Assert.Equal(new[] { "1" }, Status("TST0000020"));
+            var history = db.GetTable("select END_PackageSN from tb_history where CustomerPN='TST-CPN'");
+            Assert.Equal("TST0000021", history.Rows[0][0]);
+            Assert.Equal("TST0000021", Box(main, "barPSN").Text);
+        }
+
+        [Fact]
         public void Print_refuses_without_the_default_report_and_with_a_short_serial()
         {
             frmMain main = OpenMain();
