@@ -1,5 +1,4 @@
 using DevExpress.XtraReports.UI;
-using QR.Print.Business;
 using QR.Print.DataBase;
 using QR.Print.Log;
 using QR.Print.Tools;
@@ -65,7 +64,7 @@ namespace QR.Print
                 Program.w = double.Parse(dr[0]["W"].ToString());
                 Program.h = double.Parse(dr[0]["H"].ToString());
             }
-            DevExpress.XtraReports.UI.XtraReport rpt;
+            XtraReport rpt;
             string rptPath = Application.StartupPath + "\\ReportFile\\" + Program.defaultRPT;
             if (File.Exists(rptPath))
             {
@@ -94,18 +93,15 @@ namespace QR.Print
 
                 rpt.PaperKind = System.Drawing.Printing.PaperKind.Custom;
 
-                double w = Program.w;
-                double h = Program.h;
-
                 // The unit must be set before PageSize so the configured W and H are read as
                 // tenths of a millimetre. A W of 1000 gives 100 mm.
                 rpt.ReportUnit = ReportUnit.TenthsOfAMillimeter;
 
-                rpt.PageSize = new Size((int)w, (int)h);
+                rpt.PageSize = new Size((int)Program.w, (int)Program.h);
 
                 DetailBand dtb = rpt.FindControl("Detail", false) as DetailBand;
 
-                dtb.HeightF = (float)h;
+                dtb.HeightF = (float)Program.h;
                 rpt.PrinterName = comboBox1.Text;
 
 
@@ -165,8 +161,6 @@ namespace QR.Print
                 IEnumerable<XRLabel> query = from c in rpt.AllControls<XRLabel>() select c;
                 foreach (var item in query)
                 {
-                    PrintDataModel Model = new PrintDataModel();
-
                     string datamember = item.Tag.ToString();
 
                     if (datamember.Length > 0)
@@ -210,7 +204,7 @@ namespace QR.Print
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show("流水号错误或者重复:" + ex.Message.ToString());
+                            MessageBox.Show("流水号错误或者重复:" + ex.Message);
                             return;
                         }
 
@@ -241,7 +235,7 @@ namespace QR.Print
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show("流水号错误或者重复:" + ex.Message.ToString());
+                            MessageBox.Show("流水号错误或者重复:" + ex.Message);
                             return;
                         }
 
@@ -343,15 +337,9 @@ namespace QR.Print
             sb.Append("'" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "',");
             sb.Append("'" + Guid.NewGuid().ToString() + "')");
 
-            sql db = new DataBase.sql();
-
-
-            StringBuilder CmdText = new StringBuilder();
-
             // The old row for the same CustomerPN, VendorCode and DateCode is removed first, so
             // history keeps one row per combination, holding the latest range.
-            CmdText.Append(" delete from tb_history where CustomerPN='" + sqlStr(barCPN.Text) + "' and VendorCode='" + sqlStr(barVC.Text) + "' and DateCode='" + sqlStr(barDC.Text) + "'  ");
-            db.exeSQL(CmdText.ToString());
+            db.exeSQL(" delete from tb_history where CustomerPN='" + sqlStr(barCPN.Text) + "' and VendorCode='" + sqlStr(barVC.Text) + "' and DateCode='" + sqlStr(barDC.Text) + "'  ");
 
 
             db.exeSQL(sb.ToString());
@@ -465,9 +453,9 @@ namespace QR.Print
                 }
                 catch (Exception ex)
                 {
-                    RecLog.addLog("PSN写入异常" + psn + ex.Message.ToString());
+                    RecLog.addLog("PSN写入异常" + psn + ex.Message);
 
-                    MessageBox.Show(ex.Message.ToString());
+                    MessageBox.Show(ex.Message);
                 }
                 return false;
             }
@@ -583,8 +571,7 @@ namespace QR.Print
             // continues from the last range.
             if (type == 0)
             {
-                DataTable dt_history = new DataTable();
-                dt_history = db.GetTable(" select * from tb_history where CustomerPN='" + sqlStr(barCPN.Text) + "' and VendorCode='" + sqlStr(barVC.Text) + "' and DateCode='" + sqlStr(barDC.Text) + "'  ");
+                DataTable dt_history = db.GetTable(" select * from tb_history where CustomerPN='" + sqlStr(barCPN.Text) + "' and VendorCode='" + sqlStr(barVC.Text) + "' and DateCode='" + sqlStr(barDC.Text) + "'  ");
                 if (dt_history != null && dt_history.Rows.Count > 0)
                 {
                     frmPrintHistory frm = new frmPrintHistory(dt_history);
@@ -621,7 +608,6 @@ namespace QR.Print
             string pn = barPSN.Text.Trim();
             if (e.KeyChar == 13 && pn.Length > 0)
             {
-                pn = barPSN.Text.Trim();
                 if (barExsit(pn))
                 {
                     updateTXT(0);
@@ -738,7 +724,7 @@ namespace QR.Print
         /// </summary>
         private void chkSN_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkSN.Checked == true)
+            if (chkSN.Checked)
             {
                 label1.Visible = true;
                 txtNums.Visible = true;
@@ -758,12 +744,7 @@ namespace QR.Print
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            DateTime today = DateTime.Now;
-            string year = today.Year.ToString();
-            string month = today.Month.ToString();
-            string day = today.Day.ToString();
-            string hour = today.ToString("HH:mm:ss");
-            toolStripStatusLabel5.Text = hour;
+            toolStripStatusLabel5.Text = DateTime.Now.ToString("HH:mm:ss");
         }
 
         private void toolStripStatusLabel4_Click(object sender, EventArgs e)
