@@ -600,13 +600,13 @@ namespace QR.Print
 
 
         /// <summary>
-        /// Key 13 is Enter, as sent by the scanner. A duplicate PSN keeps focus on the PSN box for
-        /// a rescan, and a new one moves on to CPN.
+        /// Enter is what the scanner sends after a code. A duplicate PSN keeps focus on the PSN
+        /// box for a rescan, and a new one moves on to CPN.
         /// </summary>
         private void barPSN_KeyPress(object sender, KeyPressEventArgs e)
         {
             string pn = barPSN.Text.Trim();
-            if (e.KeyChar == 13 && pn.Length > 0)
+            if (e.KeyChar == (char)Keys.Enter && pn.Length > 0)
             {
                 if (barExsit(pn))
                 {
@@ -631,7 +631,7 @@ namespace QR.Print
         private void barCPN_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 updateTXT(0);
                 barQTY.SelectAll();
@@ -643,7 +643,7 @@ namespace QR.Print
         private void barMPN_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 updateTXT(0);
 
@@ -655,7 +655,7 @@ namespace QR.Print
 
         private void barQTY_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 updateTXT(0);
 
@@ -667,7 +667,7 @@ namespace QR.Print
 
         private void barVC_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 updateTXT(0);
 
@@ -679,7 +679,7 @@ namespace QR.Print
 
         private void barLOTNO_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 updateTXT(0);
 
@@ -691,7 +691,7 @@ namespace QR.Print
 
         private void barDC_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 updateTXT(0);
 
@@ -703,7 +703,7 @@ namespace QR.Print
 
         private void barVer_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 updateTXT(0);
 
