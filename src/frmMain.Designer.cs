@@ -120,7 +120,7 @@ namespace QR.Print
             this.cmdPrint.TabIndex = 0;
             this.cmdPrint.Text = "打印";
             this.cmdPrint.UseVisualStyleBackColor = true;
-            this.cmdPrint.Click += new System.EventHandler(this.button1_Click);
+            this.cmdPrint.Click += new System.EventHandler(this.cmdPrint_Click);
             // 
             // printDialog1
             // 
@@ -463,7 +463,7 @@ namespace QR.Print
             this.barVER.Name = "barVER";
             this.barVER.Size = new System.Drawing.Size(455, 35);
             this.barVER.TabIndex = 7;
-            this.barVER.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.barVer_KeyPress);
+            this.barVER.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.barVER_KeyPress);
             // 
             // DC_2
             // 
@@ -1003,7 +1003,7 @@ namespace QR.Print
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "frmMain";
             this.Text = "条码打印";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmMain_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txtNums)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

@@ -49,7 +49,7 @@ namespace QR.Print
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void cmdPrint_Click(object sender, EventArgs e)
         {
             Program.defaultRPT = File.ReadAllText("defaultRPT", Encoding.UTF8);
             DataSet ds = new DataSet();
@@ -370,7 +370,7 @@ namespace QR.Print
         /// Nothing is loaded unless login succeeds. Program.tb_barleft must have at least one row,
         /// because its first row supplies every prefix.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
 
 
@@ -435,7 +435,7 @@ namespace QR.Print
         /// STATUS '0'. If that insert fails, the error is logged and shown, and the method still
         /// returns false.
         /// </summary>
-        public bool barExsit(string psn)
+        public bool barExists(string psn)
         {
             DataTable tb_psn = db.GetTable(" select * from tb_psn where PSN='" + sqlStr(psn) + "' and STATUS='1' ");
             if (tb_psn != null && tb_psn.Rows.Count > 0)
@@ -608,7 +608,7 @@ namespace QR.Print
             string pn = barPSN.Text.Trim();
             if (e.KeyChar == (char)Keys.Enter && pn.Length > 0)
             {
-                if (barExsit(pn))
+                if (barExists(pn))
                 {
                     updateTXT(0);
                     barPSN.SelectAll();
@@ -701,7 +701,7 @@ namespace QR.Print
 
         }
 
-        private void barVer_KeyPress(object sender, KeyPressEventArgs e)
+        private void barVER_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)
             {
