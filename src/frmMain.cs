@@ -3,11 +3,9 @@ using QR.Print.DataBase;
 using QR.Print.Log;
 using QR.Print.Tools;
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -143,9 +141,7 @@ namespace QR.Print
                 dt.Columns.Add("VER_2");
 
 
-                IEnumerable<XRBarCode> queryXR = from c in rpt.AllControls<XRBarCode>() select c;
-
-                foreach (var item in queryXR)
+                foreach (var item in rpt.AllControls<XRBarCode>())
                 {
                     // Every barcode control needs a non-null Tag. An empty Tag leaves the control
                     // unbound, and any other value must name one of the dt columns above.
@@ -158,8 +154,7 @@ namespace QR.Print
 
                 }
 
-                IEnumerable<XRLabel> query = from c in rpt.AllControls<XRLabel>() select c;
-                foreach (var item in query)
+                foreach (var item in rpt.AllControls<XRLabel>())
                 {
                     string datamember = item.Tag.ToString();
 
